@@ -10,6 +10,218 @@ namespace Alvovio.SMP.SMPTaskManagementService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetTasks2", WrapperNamespace="http://Altiris.ASDK.Task.com", IsWrapped=true)]
+    public class GetTasks2 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://Altiris.ASDK.Task.com", Order=0)]
+        public System.Guid parentFolderGuid;
+        
+        public GetTasks2() {
+        }
+        
+        public GetTasks2(System.Guid parentFolderGuid) {
+            this.parentFolderGuid = parentFolderGuid;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetTasks2Response", WrapperNamespace="http://Altiris.ASDK.Task.com", IsWrapped=true)]
+    public class GetTasks21 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://Altiris.ASDK.Task.com", Order=0)]
+        public System.Guid[] GetTasks2Result;
+        
+        public GetTasks21() {
+        }
+        
+        public GetTasks21(System.Guid[] GetTasks2Result) {
+            this.GetTasks2Result = GetTasks2Result;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetTasks", WrapperNamespace="http://Altiris.ASDK.Task.com", IsWrapped=true)]
+    public class GetTasksRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://Altiris.ASDK.Task.com", Order=0)]
+        public string parentFolderGuid;
+        
+        public GetTasksRequest() {
+        }
+        
+        public GetTasksRequest(string parentFolderGuid) {
+            this.parentFolderGuid = parentFolderGuid;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetTasksResponse", WrapperNamespace="http://Altiris.ASDK.Task.com", IsWrapped=true)]
+    public class GetTasksResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://Altiris.ASDK.Task.com", Order=0)]
+        public System.Guid[] GetTasksResult;
+        
+        public GetTasksResponse() {
+        }
+        
+        public GetTasksResponse(System.Guid[] GetTasksResult) {
+            this.GetTasksResult = GetTasksResult;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetTasksByType2", WrapperNamespace="http://Altiris.ASDK.Task.com", IsWrapped=true)]
+    public class GetTasksByType2 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://Altiris.ASDK.Task.com", Order=0)]
+        public System.Guid parentFolderGuid;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://Altiris.ASDK.Task.com", Order=1)]
+        public System.Guid taskTypeGuid;
+        
+        public GetTasksByType2() {
+        }
+        
+        public GetTasksByType2(System.Guid parentFolderGuid, System.Guid taskTypeGuid) {
+            this.parentFolderGuid = parentFolderGuid;
+            this.taskTypeGuid = taskTypeGuid;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetTasksByType2Response", WrapperNamespace="http://Altiris.ASDK.Task.com", IsWrapped=true)]
+    public class GetTasksByType21 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://Altiris.ASDK.Task.com", Order=0)]
+        public System.Guid[] GetTasksByType2Result;
+        
+        public GetTasksByType21() {
+        }
+        
+        public GetTasksByType21(System.Guid[] GetTasksByType2Result) {
+            this.GetTasksByType2Result = GetTasksByType2Result;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetTasksByType", WrapperNamespace="http://Altiris.ASDK.Task.com", IsWrapped=true)]
+    public class GetTasksByTypeRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://Altiris.ASDK.Task.com", Order=0)]
+        public string parentFolderGuid;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://Altiris.ASDK.Task.com", Order=1)]
+        public string taskTypeGuid;
+        
+        public GetTasksByTypeRequest() {
+        }
+        
+        public GetTasksByTypeRequest(string parentFolderGuid, string taskTypeGuid) {
+            this.parentFolderGuid = parentFolderGuid;
+            this.taskTypeGuid = taskTypeGuid;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetTasksByTypeResponse", WrapperNamespace="http://Altiris.ASDK.Task.com", IsWrapped=true)]
+    public class GetTasksByTypeResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://Altiris.ASDK.Task.com", Order=0)]
+        public System.Guid[] GetTasksByTypeResult;
+        
+        public GetTasksByTypeResponse() {
+        }
+        
+        public GetTasksByTypeResponse(System.Guid[] GetTasksByTypeResult) {
+            this.GetTasksByTypeResult = GetTasksByTypeResult;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetTask2", WrapperNamespace="http://Altiris.ASDK.Task.com", IsWrapped=true)]
+    public class GetTask2 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://Altiris.ASDK.Task.com", Order=0)]
+        public System.Guid taskGuid;
+        
+        public GetTask2() {
+        }
+        
+        public GetTask2(System.Guid taskGuid) {
+            this.taskGuid = taskGuid;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetTask2Response", WrapperNamespace="http://Altiris.ASDK.Task.com", IsWrapped=true)]
+    public class GetTask21 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://Altiris.ASDK.Task.com", Order=0)]
+        public TaskDetails GetTask2Result;
+        
+        public GetTask21() {
+        }
+        
+        public GetTask21(TaskDetails GetTask2Result) {
+            this.GetTask2Result = GetTask2Result;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetTask", WrapperNamespace="http://Altiris.ASDK.Task.com", IsWrapped=true)]
+    public class GetTaskRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://Altiris.ASDK.Task.com", Order=0)]
+        public string taskGuid;
+        
+        public GetTaskRequest() {
+        }
+        
+        public GetTaskRequest(string taskGuid) {
+            this.taskGuid = taskGuid;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetTaskResponse", WrapperNamespace="http://Altiris.ASDK.Task.com", IsWrapped=true)]
+    public class GetTaskResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://Altiris.ASDK.Task.com", Order=0)]
+        public TaskDetails GetTaskResult;
+        
+        public GetTaskResponse() {
+        }
+        
+        public GetTaskResponse(TaskDetails GetTaskResult) {
+            this.GetTaskResult = GetTaskResult;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="ExecuteTask2", WrapperNamespace="http://Altiris.ASDK.Task.com", IsWrapped=true)]
     public class ExecuteTask2 {
         
@@ -227,6 +439,23 @@ namespace Alvovio.SMP.SMPTaskManagementService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ScheduleTaskCustom2Response", WrapperNamespace="http://Altiris.ASDK.Task.com", IsWrapped=true)]
+    public class ScheduleTaskCustom21 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://Altiris.ASDK.Task.com", Order=0)]
+        public System.Guid ScheduleTaskCustom2Result;
+        
+        public ScheduleTaskCustom21() {
+        }
+        
+        public ScheduleTaskCustom21(System.Guid ScheduleTaskCustom2Result) {
+            this.ScheduleTaskCustom2Result = ScheduleTaskCustom2Result;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="ScheduleTaskCustom", WrapperNamespace="http://Altiris.ASDK.Task.com", IsWrapped=true)]
     public class ScheduleTaskCustomRequest {
         
@@ -311,6 +540,23 @@ namespace Alvovio.SMP.SMPTaskManagementService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetExecutedTaskInstances", WrapperNamespace="http://Altiris.ASDK.Task.com", IsWrapped=true)]
+    public class GetExecutedTaskInstancesRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://Altiris.ASDK.Task.com", Order=0)]
+        public string taskGuid;
+        
+        public GetExecutedTaskInstancesRequest() {
+        }
+        
+        public GetExecutedTaskInstancesRequest(string taskGuid) {
+            this.taskGuid = taskGuid;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetExecutedTaskInstancesResponse", WrapperNamespace="http://Altiris.ASDK.Task.com", IsWrapped=true)]
     public class GetExecutedTaskInstancesResponse {
         
@@ -345,6 +591,23 @@ namespace Alvovio.SMP.SMPTaskManagementService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetTaskStatus2Response", WrapperNamespace="http://Altiris.ASDK.Task.com", IsWrapped=true)]
+    public class GetTaskStatus21 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://Altiris.ASDK.Task.com", Order=0)]
+        public TaskStatusDetails[] GetTaskStatus2Result;
+        
+        public GetTaskStatus21() {
+        }
+        
+        public GetTaskStatus21(TaskStatusDetails[] GetTaskStatus2Result) {
+            this.GetTaskStatus2Result = GetTaskStatus2Result;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetTaskStatus", WrapperNamespace="http://Altiris.ASDK.Task.com", IsWrapped=true)]
     public class GetTaskStatusRequest {
         
@@ -356,6 +619,23 @@ namespace Alvovio.SMP.SMPTaskManagementService {
         
         public GetTaskStatusRequest(string taskGuid) {
             this.taskGuid = taskGuid;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetTaskStatusResponse", WrapperNamespace="http://Altiris.ASDK.Task.com", IsWrapped=true)]
+    public class GetTaskStatusResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://Altiris.ASDK.Task.com", Order=0)]
+        public TaskStatusDetails[] GetTaskStatusResult;
+        
+        public GetTaskStatusResponse() {
+        }
+        
+        public GetTaskStatusResponse(TaskStatusDetails[] GetTaskStatusResult) {
+            this.GetTaskStatusResult = GetTaskStatusResult;
         }
     }
     
@@ -416,5 +696,46 @@ namespace Alvovio.SMP.SMPTaskManagementService {
             this.taskInstanceGuid = taskInstanceGuid;
             this.resourceGuid = resourceGuid;
         }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetTaskResourceStatusResponse", WrapperNamespace="http://Altiris.ASDK.Task.com", IsWrapped=true)]
+    public class GetTaskResourceStatusResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://Altiris.ASDK.Task.com", Order=0)]
+        public TaskResourceStatusDetails GetTaskResourceStatusResult;
+        
+        public GetTaskResourceStatusResponse() {
+        }
+        
+        public GetTaskResourceStatusResponse(TaskResourceStatusDetails GetTaskResourceStatusResult) {
+            this.GetTaskResourceStatusResult = GetTaskResourceStatusResult;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://Altiris.ASDK.Task.com")]
+    public partial class TaskDetails {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://Altiris.ASDK.Task.com")]
+    public partial class TaskStatusDetails {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://Altiris.ASDK.Task.com")]
+    public partial class TaskResourceStatusDetails {
     }
 }
