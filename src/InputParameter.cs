@@ -9,7 +9,9 @@ namespace Alvovio.SMP
     [System.Runtime.Serialization.DataContract]
     public class InputParameter
     {
+        [System.Runtime.Serialization.DataMember]
         public String Name { get; set; }
+        [System.Runtime.Serialization.DataMember]
         public String Value { get; set; }
     }
 }
