@@ -70,8 +70,18 @@ namespace Alvovio.SMP
             // the server can change without editing the client configuration.
             client.Endpoint.Address = new System.ServiceModel.EndpointAddress(string.Format("{0}/asdk.task/TaskManagementService.asmx", settings.GetServerUrl()));
 
-            // Request an execution.
-            Guid taskInstanceGuid = client.ExecuteTask(taskId, runName, inputParametersString.ToString());
+            // Request an execution; the channel is closed after the call, or aborted when the call fails.
+            Guid taskInstanceGuid;
+            try
+            {
+                taskInstanceGuid = client.ExecuteTask(taskId, runName, inputParametersString.ToString());
+                client.Close();
+            }
+            catch
+            {
+                client.Abort();
+                throw;
+            }
 
             // The returned taskInstanceGuid can be used to monitor status and result
             return taskInstanceGuid;
